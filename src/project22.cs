@@ -25,9 +25,9 @@ public float R_2;
     {
         // Runs every frame, so the converted values lag one frame behind calc or calc22 and change
         // only when a button calls them.
-        R_12 = float.Parse(inp1.text);
-        R_23 = float.Parse(inp2.text);
-        R_31 = float.Parse(inp3.text);
+        float.TryParse(inp1.text, out R_12);
+        float.TryParse(inp2.text, out R_23);
+        float.TryParse(inp3.text, out R_31);
         tx1.text = "" + R_1;
         tx2.text = "" + R_2;
         tx3.text = "" + R_3;

@@ -36,8 +36,8 @@ public class SceneTests
     }
 
     [Fact]
-    public void EmptyFieldThrows()
+    public void EmptyFieldsCountAsZero()
     {
-        Assert.Throws<System.FormatException>(() => new Scene().calc.SendMessage("Update"));
+        Assert.Equal("Main | NaN NaN NaN", new Scene().Frame("calc"));
     }
 }
