@@ -14,14 +14,10 @@ public class Scene
     public string Frame(string line)
     {
         string[] numbers = line.Split(' ');
-        try
-        {
-            if (numbers.Length == 3) { calc.inp1.text = numbers[0]; calc.inp2.text = numbers[1]; calc.inp3.text = numbers[2]; }
-            if (line is "calc" or "calc22") calc.SendMessage(line);
-            if (line is "fun1" or "fun2" or "fun3" or "qu") menu.SendMessage(line);
-            calc.SendMessage("Update");
-        }
-        catch (Exception e) { Console.WriteLine(e.Message); }
+        if (numbers.Length == 3) { calc.inp1.text = numbers[0]; calc.inp2.text = numbers[1]; calc.inp3.text = numbers[2]; }
+        if (line is "calc" or "calc22") calc.SendMessage(line);
+        if (line is "fun1" or "fun2" or "fun3" or "qu") menu.SendMessage(line);
+        calc.SendMessage("Update");
         return On(menu.Main, "Main") + On(menu.delta, "delta") + On(menu.star, "star") + "| " + calc.tx1.text + " " + calc.tx2.text + " " + calc.tx3.text;
     }
 
